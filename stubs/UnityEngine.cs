@@ -171,7 +171,7 @@ namespace UnityEngine
 			List<MonoBehaviour> awake = Engine.Live().FindAll(c => c.awake);
 			foreach (MonoBehaviour component in Engine.Live())
 			{
-				if (!component.awake && !component.destroyed)
+				if (!component.awake)
 				{
 					component.awake = true;
 					Engine.Send(component, "Awake");
