@@ -245,7 +245,7 @@ public static class ShopInventory
 		new ShopItem(ItemBase.ItemName.ZombieLevel3, ItemBase.ItemCategory.ZombieLevel,
 			/*AllowedToBeHolstered*/ false, /*StartAmount*/ 1, /*MaxAmount*/ 1, "ZOMBIE_LEVEL_3", 0, 5),
 		new ShopItem(ItemBase.ItemName.ZombieLevel4, ItemBase.ItemCategory.ZombieLevel,
-			/*AllowedToBeHolstered*/ false, /*StartAmount*/ 1, /*MaxAmount*/ 1, "ZOMBIE_LEVEL_3", 0, 5),
+			/*AllowedToBeHolstered*/ false, /*StartAmount*/ 1, /*MaxAmount*/ 1, "ZOMBIE_LEVEL_4", 0, 5),
 
 		new ShopItem(ItemBase.ItemName.DeltaForceSoldierUnlock, ItemBase.ItemCategory.SpecialistUnlock,
 		   /*AllowedToBeHolstered*/ false, /*StartAmount*/ 1, /*MaxAmount*/ 1, "BRIEFING_STORE_ITEM_DESCRIPTION_ARMOR", 0, 5),

@@ -54,7 +54,7 @@ public class SuperSonicAndroidUI : MonoBehaviour
 
 	private void OnApplicationPause(bool pauseStatus)
 	{
-		this.paused = false;
+		this.paused = pauseStatus;
 		UnityEngine.Debug.Log("OnApplicationPause:" + this.paused);
 	}
 

@@ -69,6 +69,8 @@ public class SuperSonicTests : IDisposable
 		Assert.True(SuperSonicAndroidUI.isInit());
 		byte[] hash = SHA256.HashData(Encoding.UTF8.GetBytes(AndroidJavaObject.advertisingId));
 		Assert.Contains("initRewardedVideo YOUR_SUPERSONIC_APP_KEY " + Convert.ToHexString(hash).ToLowerInvariant(), log);
+		Engine.Pause(true);
+		Assert.True(UnityEngine.Object.FindObjectOfType<SuperSonicAndroidUI>().paused);
 	}
 
 	[Fact]
