@@ -345,12 +345,12 @@ public static class ShopInventory
 	/// </summary>
 	public static bool IsItemBuyable(ItemBase.ItemName checkItem)
 	{
-		int buyItem = FindItem(checkItem);
+		int index = FindItem(checkItem);
 
 		// An unknown name throws here, on the first use of the index, rather than returning false.
-		if (list[buyItem].IsAvailable()
-		    && !list[buyItem].IsLocked()
-		    && list[buyItem].GetAmount() > 0)
+		if (list[index].IsAvailable()
+		    && !list[index].IsLocked()
+		    && list[index].GetAmount() > 0)
 		{
 			return true;
 		}
@@ -363,8 +363,8 @@ public static class ShopInventory
 	/// </summary>
 	public static bool IsItemBought(ItemBase.ItemName checkItem)
 	{
-		int buyItem = FindItem(checkItem);
-		return list[buyItem].IsBought();
+		int index = FindItem(checkItem);
+		return list[index].IsBought();
 	}
 
 	/// <summary>
@@ -372,8 +372,8 @@ public static class ShopInventory
 	/// </summary>
 	public static bool IsItemLocked(ItemBase.ItemName checkItem)
 	{
-		int buyItem = FindItem(checkItem);
-		return list[buyItem].IsLocked();
+		int index = FindItem(checkItem);
+		return list[index].IsLocked();
 	}
 
 	/// <summary>
@@ -381,8 +381,8 @@ public static class ShopInventory
 	/// </summary>
 	public static bool IsItemAvailable(ItemBase.ItemName checkItem)
 	{
-		int buyItem = FindItem(checkItem);
-		return list[buyItem].IsAvailable();
+		int index = FindItem(checkItem);
+		return list[index].IsAvailable();
 	}
 
 	/// <summary>
@@ -392,13 +392,13 @@ public static class ShopInventory
 	/// </summary>
 	public static bool IsParentLocked(ItemBase.ItemName checkItem)
 	{
-		int buyItem = FindItem(checkItem);
-		if (list[buyItem].HasParent())
+		int index = FindItem(checkItem);
+		if (list[index].HasParent())
 		{
-			// Reassigning buyItem switches from the child's index to the parent's; the parent's
+			// Reassigning index switches from the child's index to the parent's; the parent's
 			// own parent is never followed, so only one level is checked.
-			buyItem = FindItem(list[buyItem].GetParent());
-			return list[buyItem].IsLocked();
+			index = FindItem(list[index].GetParent());
+			return list[index].IsLocked();
 		}
 		return false;
 	}
@@ -409,11 +409,11 @@ public static class ShopInventory
 	/// </summary>
 	public static bool IsParentAvailable(ItemBase.ItemName checkItem)
 	{
-		int buyItem = FindItem(checkItem);
-		if (list[buyItem].HasParent())
+		int index = FindItem(checkItem);
+		if (list[index].HasParent())
 		{
-			buyItem = FindItem(list[buyItem].GetParent());
-			return list[buyItem].IsAvailable();
+			index = FindItem(list[index].GetParent());
+			return list[index].IsAvailable();
 		}
 		return false;
 	}
@@ -424,8 +424,8 @@ public static class ShopInventory
 	/// </summary>
 	public static bool CanPlayerAfford(ItemBase.ItemName checkItem, int cps, int medals)
 	{
-		int buyItem = FindItem(checkItem);
-		return list[buyItem].CanPlayerAfford(cps, medals);
+		int index = FindItem(checkItem);
+		return list[index].CanPlayerAfford(cps, medals);
 	}
 
 	/// <summary>
@@ -435,17 +435,17 @@ public static class ShopInventory
 	/// </summary>
 	public static bool CanShopSell(ItemBase.ItemName checkItem)
 	{
-		int buyItem = FindItem(checkItem);
+		int index = FindItem(checkItem);
 
-		if (!list[buyItem].IsAvailable())
+		if (!list[index].IsAvailable())
 		{
 			return false;
 		}
-		if (list[buyItem].IsLocked())
+		if (list[index].IsLocked())
 		{
 			return false;
 		}
-		if (!list[buyItem].IsAmountMoreThanZero())
+		if (!list[index].IsAmountMoreThanZero())
 		{ 
 			return false;
 		}
