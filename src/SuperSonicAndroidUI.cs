@@ -257,8 +257,7 @@ public class SuperSonicAndroidUI : MonoBehaviour
 		else
 		{
 			string text = TextManager.GetText("FREE_CP_TEXT");
-			string creditsText = SuperSonicAndroidUI.totalCredits.ToString();
-			text = text.Replace("X", creditsText);
+			text = text.Replace("X", SuperSonicAndroidUI.totalCredits.ToString());
 			PopupFactory.CreateTwoButton(PopupController.PopupImage.FreeCP, TextManager.GetText("FREE_CP_HEADER"), text, TextManager.GetText("NO"), TextManager.GetText("YES"), PopupController.ButtonActionType.Close, PopupController.ButtonActionType.WatchVideoforCP, string.Empty);
 		}
 	}
