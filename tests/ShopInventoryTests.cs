@@ -1,6 +1,7 @@
 /*
- * The shop's jobs on the built-in catalogue. The catalogue and the player's inventory are static,
- * so amounts are read as changes, and a test that empties the catalogue restores it.
+ * The shop's lookups, purchases and restocks on the built-in catalogue. The catalogue and the
+ * player's inventory are static, so amounts are read as changes, and a test that empties the
+ * catalogue restores it.
  */
 using System;
 using Xunit;
